@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Models.BasicData
 {
-    [Table("ConditionCategory", Schema = "dbo"), PrimaryKey("ConditionCode")]
+    [Table("ConditionCategory", Schema = "dbo"), PrimaryKey("ConditioncategoryCode")]
     public class ConditionCategoryModel : IAuditModel
     {
          public int? ConditioncategoryCode { get; set; }

@@ -49,7 +49,7 @@ namespace Models.Tests
             {
                 var mapping = type.GetCustomAttribute<TableAttribute>();
                 Assert.Equal((table, "dbo"), (mapping.Name, mapping.Schema));
-                Assert.False(string.IsNullOrEmpty(type.GetCustomAttribute<PrimaryKeyAttribute>().ColumnName));
+                Assert.NotNull(type.GetProperty(type.GetCustomAttribute<PrimaryKeyAttribute>().ColumnName));
                 Assert.True(typeof(IAuditModel).IsAssignableFrom(type));
             }
         }
